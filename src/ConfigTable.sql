@@ -1,0 +1,1 @@
+CREATE TABLE ConfigTable (Id int PRIMARY KEY, Payload text);
